@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_config : _sys_config
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_control_size : _sys_control_size
+	{
+	}
+}

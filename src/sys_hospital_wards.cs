@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_hospital_wards : _sys_hospital_wards
+	{
+	}
+}

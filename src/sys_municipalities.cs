@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_municipalities : _sys_municipalities
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_outputs : _sys_outputs
+	{
+	}
+}

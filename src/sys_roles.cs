@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_roles : _sys_roles
+	{
+	}
+}

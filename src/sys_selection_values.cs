@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_selection_values : _sys_selection_values
+	{
+	}
+}

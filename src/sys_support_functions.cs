@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class sys_support_functions : _sys_support_functions
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_boats : _t_boats
+	{
+	}
+}

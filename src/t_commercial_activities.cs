@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_commercial_activities : _t_commercial_activities
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_equipments : _t_equipments
+	{
+	}
+}

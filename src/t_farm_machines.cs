@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_farm_machines : _t_farm_machines
+	{
+	}
+}

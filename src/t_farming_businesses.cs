@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_farming_businesses : _t_farming_businesses
+	{
+	}
+}

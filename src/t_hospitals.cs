@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_hospitals : _t_hospitals
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_hotels_restaurants : _t_hotels_restaurants
+	{
+	}
+}

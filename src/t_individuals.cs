@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_individuals : _t_individuals
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_institutions : _t_institutions
+	{
+	}
+}

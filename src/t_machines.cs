@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_machines : _t_machines
+	{
+	}
+}

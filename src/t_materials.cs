@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_materials : _t_materials
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_motorcycles : _t_motorcycles
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_motorvehicles : _t_motorvehicles
+	{
+	}
+}

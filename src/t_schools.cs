@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_schools : _t_schools
+	{
+	}
+}

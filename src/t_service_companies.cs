@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_service_companies : _t_service_companies
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_trailer_cars : _t_trailer_cars
+	{
+	}
+}

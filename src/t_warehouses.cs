@@ -1,0 +1,6 @@
+namespace PrivaBex
+{
+	public class t_warehouses : _t_warehouses
+	{
+	}
+}
