@@ -3,7 +3,7 @@ using MyGeneration.dOOdads;
 namespace PrivaBex.Tests;
 
 /// <summary>
-/// Where conditions and query options, run by Query.Load over t_mobile_phones.
+/// Where conditions, query options and aggregates, run by Query.Load over t_mobile_phones.
 /// </summary>
 public class QueryTests
 {
@@ -27,18 +27,7 @@ public class QueryTests
     /// <summary>
     /// The models of the rows the query loads, in their order; a null model reads "".
     /// </summary>
-    static List<string> Models(t_mobile_phones phones)
-    {
-        var models = new List<string>();
-        if (phones.Query.Load())
-        {
-            do
-            {
-                models.Add(phones.s_Mph_model);
-            } while (phones.MoveNext());
-        }
-        return models;
-    }
+    static List<string> Models(t_mobile_phones phones) => TestDatabase.Rows(phones, phones.Query.Load(), () => phones.s_Mph_model);
 
     List<string> Where(Action<t_mobile_phones.WhereClause> conditions)
     {
@@ -121,13 +110,71 @@ public class QueryTests
         objects.Query.Distinct = true;
         objects.Query.AddResultColumn(t_mobile_phones.ColumnNames.Mph_cpo_id);
         objects.Query.AddOrderBy(t_mobile_phones.ColumnNames.Mph_cpo_id, WhereParameter.Dir.ASC);
-        Assert.True(objects.Query.Load());
-        var ids = new List<int>();
-        do
-        {
-            ids.Add(objects.Mph_cpo_id);
-        } while (objects.MoveNext());
-        Assert.Equal(new[] { 10, 20, 30 }, ids);
+        Assert.Equal(new[] { 10, 20, 30 }, TestDatabase.Rows(objects, objects.Query.Load(), () => objects.Mph_cpo_id));
         Assert.Throws<ArgumentException>(() => objects.Mph_model);
     }
+
+    static AggregateParameter Add(AggregateParameter aggregate, AggregateParameter.Func function, string alias, bool distinct = false)
+    {
+        aggregate.Function = function;
+        aggregate.Alias = alias;
+        aggregate.Distinct = distinct;
+        return aggregate;
+    }
+
+    [Fact]
+    public void EveryFunctionIsReadBackThroughItsAliasOrItsColumnProperty()
+    {
+        t_mobile_phones phones = Phones();
+        phones.Aggregate.Mph_type.Function = AggregateParameter.Func.Sum;
+        var type = phones.Aggregate.TearOff;
+        Add(type.Mph_type, AggregateParameter.Func.Count, "count");
+        Add(type.Mph_type, AggregateParameter.Func.Avg, "avg");
+        Add(type.Mph_type, AggregateParameter.Func.Min, "min");
+        Add(type.Mph_type, AggregateParameter.Func.Max, "max");
+        Add(type.Mph_type, AggregateParameter.Func.StdDev, "stdev");
+        Add(type.Mph_type, AggregateParameter.Func.Var, "var");
+        Add(type.Mph_model, AggregateParameter.Func.Count, "models");
+        Add(type.Mph_cpo_id, AggregateParameter.Func.Count, "objects", distinct: true);
+        _ = type.Mph_location_id;
+
+        Assert.True(phones.Query.Load());
+        Assert.Equal(1, phones.RowCount);
+        Assert.Equal(15, phones.Mph_type);
+        Assert.Equal(5, Convert.ToInt32(phones.GetColumn("count")));
+        Assert.Equal(3.0, Convert.ToDouble(phones.GetColumn("avg")));
+        Assert.Equal(1, Convert.ToInt32(phones.GetColumn("min")));
+        Assert.Equal(5, Convert.ToInt32(phones.GetColumn("max")));
+        Assert.Equal(Math.Sqrt(2.5), Convert.ToDouble(phones.GetColumn("stdev")), 10);
+        Assert.Equal(2.5, Convert.ToDouble(phones.GetColumn("var")), 10);
+        Assert.Equal(4, Convert.ToInt32(phones.GetColumn("models")));
+        Assert.Equal(3, Convert.ToInt32(phones.GetColumn("objects")));
+
+        phones.Aggregate.AggregateClauseReset();
+        Assert.True(phones.Query.Load());
+        Assert.Equal(5, phones.RowCount);
+    }
+
+    [Fact]
+    public void GroupsAreCountedSummedAndOrdered()
+    {
+        t_mobile_phones phones = Phones();
+        phones.Query.AddResultColumn(t_mobile_phones.ColumnNames.Mph_cpo_id);
+        phones.Query.AddGroupBy(t_mobile_phones.ColumnNames.Mph_cpo_id);
+        AggregateParameter sum = Add(phones.Aggregate.Mph_type, AggregateParameter.Func.Sum, "total");
+        phones.Query.AddOrderBy(sum, WhereParameter.Dir.DESC);
+        Assert.Equal(new[] { (10, 7), (30, 5), (20, 3) }, Rows(phones, "total"));
+
+        t_mobile_phones counted = Phones();
+        counted.Query.CountAll = true;
+        counted.Query.CountAllAlias = "phones";
+        counted.Query.AddResultColumn(t_mobile_phones.ColumnNames.Mph_cpo_id);
+        counted.Query.AddGroupBy(t_mobile_phones.ColumnNames.Mph_cpo_id);
+        counted.Query.AddOrderBy(counted.Query, WhereParameter.Dir.DESC);
+        counted.Query.AddOrderBy(t_mobile_phones.ColumnNames.Mph_cpo_id, WhereParameter.Dir.DESC);
+        Assert.Equal(new[] { (10, 3), (30, 1), (20, 1) }, Rows(counted, "phones"));
+    }
+
+    static List<(int, int)> Rows(t_mobile_phones phones, string alias) =>
+        TestDatabase.Rows(phones, phones.Query.Load(), () => (phones.Mph_cpo_id, Convert.ToInt32(phones.GetColumn(alias))));
 }

@@ -29,15 +29,8 @@ public class TableEntityTests
         SavePhones("A", "B", "C");
 
         t_mobile_phones all = Phones();
-        Assert.True(all.LoadAll());
+        Assert.Equal(new[] { "A", "B", "C" }, TestDatabase.Rows(all, all.LoadAll(), () => all.Mph_model));
         Assert.Equal(3, all.RowCount);
-        var models = new List<string>();
-        do
-        {
-            models.Add(all.Mph_model);
-        } while (all.MoveNext());
-
-        Assert.Equal(new[] { "A", "B", "C" }, models);
         Assert.False(all.MoveNext());
     }
 

@@ -1,4 +1,5 @@
 using System.Data.OleDb;
+using MyGeneration.dOOdads;
 
 namespace PrivaBex.Tests;
 
@@ -28,6 +29,22 @@ static class TestDatabase
         string path = NewPath();
         File.Copy(Template.Value, path);
         return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path;
+    }
+
+    /// <summary>
+    /// What read gives for each row the entity loaded, stepping through them as a caller does.
+    /// </summary>
+    public static List<T> Rows<T>(BusinessEntity entity, bool loaded, Func<T> read)
+    {
+        var rows = new List<T>();
+        if (loaded)
+        {
+            do
+            {
+                rows.Add(read());
+            } while (entity.MoveNext());
+        }
+        return rows;
     }
 
     static string NewPath() => Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");

@@ -81,14 +81,7 @@ public class ViewTests
 
     static List<string> Rows(Func<bool> load, BusinessEntity view, Func<string> read)
     {
-        var rows = new List<string>();
-        if (load())
-        {
-            do
-            {
-                rows.Add(read());
-            } while (view.MoveNext());
-        }
+        List<string> rows = TestDatabase.Rows(view, load(), read);
         rows.Sort(StringComparer.Ordinal);
         return rows;
     }

@@ -82,7 +82,7 @@ namespace MyGeneration.dOOdads
 
 		public enum Operand
 		{
-			Equal = 1,
+			Equal,
 			NotEqual,
 			GreaterThan,
 			LessThan,
@@ -102,7 +102,7 @@ namespace MyGeneration.dOOdads
 		/// </summary>
 		public enum Conj
 		{
-			And = 1,
+			And,
 			Or,
 			UseDefault
 		}
@@ -112,7 +112,7 @@ namespace MyGeneration.dOOdads
 		/// </summary>
 		public enum Dir
 		{
-			ASC = 1,
+			ASC,
 			DESC
 		}
 
