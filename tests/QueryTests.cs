@@ -60,6 +60,19 @@ public class QueryTests
     }
 
     [Fact]
+    public void AnInListKeepsACommaInsideAQuotedItem()
+    {
+        t_mobile_phones phones = Phones();
+        phones.AddNew();
+        phones.Mph_model = "Smith, John";
+        phones.Mph_type = 6;
+        phones.Mph_cpo_id = 10;
+        phones.Save();
+
+        Assert.Equal(new[] { "Smith, John" }, Where(w => { w.Mph_model.Operator = WhereParameter.Operand.In; w.Mph_model.Value = "'Smith, John', 'Delta'"; }));
+    }
+
+    [Fact]
     public void ConditionsJoinByTheirConjunctionAndParentheses()
     {
         Assert.Equal(new[] { "Alpha" }, Where(w => { w.Mph_type.Value = 1; w.Mph_cpo_id.Value = 10; }));

@@ -346,7 +346,7 @@ namespace MyGeneration.dOOdads
 			// The value is a comma-separated list, and each item gets its own parameter typed like
 			// p.Param. Example: "'O''Brien', 7" yields O'Brien and 7. An empty value still gives
 			// one empty item and one placeholder.
-			string[] items = Convert.ToString(p.Value).Split(',');
+			string[] items = SplitList(Convert.ToString(p.Value));
 			OleDbParameter typed = p.Param as OleDbParameter;
 			string placeholders = string.Empty;
 
@@ -370,6 +370,29 @@ namespace MyGeneration.dOOdads
 			}
 
 			return placeholders;
+		}
+
+		private static string[] SplitList(string value)
+		{
+			System.Collections.ArrayList parts = new System.Collections.ArrayList();
+			bool inQuotes = false;
+			int start = 0;
+
+			for (int i = 0; i < value.Length; i++)
+			{
+				if (value[i] == '\'')
+				{
+					inQuotes = !inQuotes;
+				}
+				else if (value[i] == ',' && !inQuotes)
+				{
+					parts.Add(value.Substring(start, i - start));
+					start = i + 1;
+				}
+			}
+
+			parts.Add(value.Substring(start));
+			return (string[])parts.ToArray(typeof(string));
 		}
 	}
 }
